@@ -71,14 +71,11 @@ namespace Android
 			while (true) {
 				(SendOrPostCallback callback, object state) next;
 				lock (work) {
-					while (work.Count == 0) {
-						if (operations == 0)
-							return true;
-						var left = end - DateTime.UtcNow;
-						if (left <= TimeSpan.Zero)
-							return false;
+					TimeSpan left;
+					while (work.Count == 0 && operations > 0 && (left = end - DateTime.UtcNow) > TimeSpan.Zero)
 						Monitor.Wait (work, left);
-					}
+					if (work.Count == 0 || DateTime.UtcNow >= end)
+						return work.Count == 0 && operations == 0;
 					next = work.Dequeue ();
 				}
 				next.callback (next.state);
