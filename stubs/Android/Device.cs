@@ -21,7 +21,8 @@ namespace Android
 	{
 		static readonly XNamespace android = "http://schemas.android.com/apk/res/android";
 		readonly Assembly app;
-		readonly Type resource;
+		readonly Type resource, ids;
+		readonly Dictionary<string, string> strings;
 		readonly Queue<(SendOrPostCallback, object)> work = new Queue<(SendOrPostCallback, object)> ();
 		readonly List<Activity> activities = new List<Activity> ();
 		int operations;
@@ -30,6 +31,9 @@ namespace Android
 		{
 			this.app = app;
 			resource = app.GetTypes ().Single (t => t.Name == "Resource" && !t.IsNested);
+			ids = resource.GetNestedType ("Id");
+			strings = XDocument.Load (Path.Combine (AppContext.BaseDirectory, "Resources", "values", "Strings.xml")).Root.Elements ("string")
+				.ToDictionary (s => "@string/" + (string)s.Attribute ("name"), s => s.Value);
 			Environment.GetFolderPath (Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.Create);
 			WebRequest.RegisterPrefix ("https:", new MediaRoute ());
 		}
@@ -54,7 +58,7 @@ namespace Android
 		public bool Tap (string idName)
 		{
 			SetSynchronizationContext (this);
-			var field = resource.GetNestedType ("Id").GetField (idName);
+			var field = ids.GetField (idName);
 			if (field != null && Screen?.FindViewById<View> ((int)field.GetValue (null)) is Button button)
 				return button.PerformClick ();
 			Console.WriteLine ($"no button {idName} on the screen");
@@ -123,16 +127,13 @@ namespace Android
 		internal List<View> Inflate (int layoutId)
 		{
 			string name = resource.GetNestedType ("Layout").GetFields ().Single (f => (int)f.GetValue (null) == layoutId).Name;
-			string folder = Path.Combine (AppContext.BaseDirectory, "Resources");
-			var strings = XDocument.Load (Path.Combine (folder, "values", "Strings.xml")).Root.Elements ("string")
-				.ToDictionary (s => "@string/" + (string)s.Attribute ("name"), s => s.Value);
 			var views = new List<View> ();
-			foreach (var element in XDocument.Load (Path.Combine (folder, "layout", name + ".axml")).Root.DescendantsAndSelf ()) {
+			foreach (var element in XDocument.Load (Path.Combine (AppContext.BaseDirectory, "Resources", "layout", name + ".axml")).Root.DescendantsAndSelf ()) {
 				var type = typeof (View).Assembly.GetType ("Android.Widget." + element.Name.LocalName) ?? typeof (View);
 				var view = (View)Activator.CreateInstance (type);
 				string id = ((string)element.Attribute (android + "id"))?.Split ('/') [1];
 				if (id != null)
-					view.Id = (int)resource.GetNestedType ("Id").GetField (id).GetValue (null);
+					view.Id = (int)ids.GetField (id).GetValue (null);
 				if (view is Button) {
 					string text = (string)element.Attribute (android + "text") ?? "";
 					Console.WriteLine ($"  [{id}] {strings.GetValueOrDefault (text, text)}");
