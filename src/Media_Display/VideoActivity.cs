@@ -44,12 +44,16 @@ namespace Media_Display
 				myVideoView.Start();
 				// Play the video if corrupted it will delete the video and play the videoToPlay from URI.
 
-				myVideoView.Error += delegate
+				// Once only: the stream that follows has its own Error handler.
+				EventHandler<MediaPlayer.ErrorEventArgs> onError = null;
+				onError = delegate
 				{
+					myVideoView.Error -= onError;
 					File.Delete(localpath);
 
 					PlayVideo(localpath, videoToPlay);
 				};
+				myVideoView.Error += onError;
 
 			}
 			else
@@ -85,11 +89,23 @@ namespace Media_Display
 
 				};
 
+				// If the stream can't be played, the spinner comes down.
+				myVideoView.Error += (sender, e) => AndHUD.Shared.Dismiss();
+
 				//Download file asynchronsouly
 				var webClient = new WebClient();
-				// The copy is written to the same local path, so later launches of this video take
-				// the local branch.
-				webClient.DownloadFileAsync(new System.Uri(videoToPlay), localpath);
+				// The copy is written to a file of its own and moved to the local path only once it
+				// is complete, so later launches of this video take the local branch, and a download
+				// that fails or is cut short is not played as the copy.
+				string partpath = localpath + "." + Guid.NewGuid() + ".part";
+				webClient.DownloadFileCompleted += (sender, e) =>
+				{
+					if (e.Error == null && !e.Cancelled)
+						File.Move(partpath, localpath, true);
+					else
+						File.Delete(partpath);
+				};
+				webClient.DownloadFileAsync(new System.Uri(videoToPlay), partpath);
 
 			}
 

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Text;
+using System.Threading.Tasks;
 using Android;
 using Android.Widget;
 using AndroidHUD;
@@ -79,10 +80,9 @@ public sealed class AppTests : IDisposable
 	{
 		byte [] video = Serve ("Chp 1-1.mp4");
 		device.Tap ("btn_cecmsg");
-		Assert.Equal ("Loading Please wait", AndHUD.Shared.Status);
 		device.RunLoop (Wait);
 		Assert.Null (AndHUD.Shared.Status);
-		Assert.Contains ("VideoView: playing https://ia801507.us.archive.org/5/items/Chp11/Chp%201-1.mp4", screen.ToString ());
+		Assert.Contains ("HUD: Loading Please wait" + Environment.NewLine + "VideoView: playing https://ia801507.us.archive.org/5/items/Chp11/Chp%201-1.mp4", screen.ToString ());
 		Assert.Equal (video, File.ReadAllBytes (Documents ("MyFile1.mp4")));
 	}
 
@@ -105,5 +105,29 @@ public sealed class AppTests : IDisposable
 		device.RunLoop (Wait);
 		Assert.Contains ("VideoView: playing https://archive.org/download/VALLEROSindh/VALLERO_Sindh.mp4", screen.ToString ());
 		Assert.Equal (video, File.ReadAllBytes (Documents ("MyFile3.mp4")));
+	}
+
+	[Theory]
+	[InlineData (false)]
+	[InlineData (true)]
+	public void AStreamThatFailsOrIsCutShortLeavesNoHudAndNoCopy (bool cutShort)
+	{
+		if (cutShort) {
+			server = new HttpListener ();
+			server.Prefixes.Add ("http://127.0.0.1:8090/");
+			server.Start ();
+			Task.Run (() => {
+				while (server.IsListening) {
+					var response = server.GetContext ().Response;
+					response.ContentLength64 = 1000;
+					response.OutputStream.Write ([0, 0, 0, 24, .. "ftypisom"u8]);
+					response.Abort ();
+				}
+			});
+		}
+		device.Tap ("btn_cecmsg");
+		device.RunLoop (Wait);
+		Assert.Null (AndHUD.Shared.Status);
+		Assert.False (File.Exists (Documents ("MyFile1.mp4")));
 	}
 }
