@@ -100,7 +100,7 @@ namespace Media_Display
 				string partpath = localpath + "." + Guid.NewGuid() + ".part";
 				webClient.DownloadFileCompleted += (sender, e) =>
 				{
-					if (e.Error == null && !e.Cancelled)
+					if (e.Error == null)
 						File.Move(partpath, localpath, true);
 					else
 						File.Delete(partpath);

@@ -13,12 +13,9 @@ namespace AndroidHUD
 		/// <summary>The status shown, or null when the HUD is dismissed.</summary>
 		public string Status { get; private set; }
 
-		public int Progress { get; private set; }
-
 		public void Show (Context context, string status, int progress, MaskType maskType)
 		{
 			Status = status;
-			Progress = progress;
 			Console.WriteLine ($"HUD: {status}");
 		}
 

@@ -45,19 +45,17 @@ namespace Android.Widget
 	public class VideoView : View
 	{
 		string uri;
-		bool prepared, startWanted;
+		bool prepared, startWanted, playing;
 
 		public event EventHandler Prepared;
 		public event EventHandler<MediaPlayer.ErrorEventArgs> Error;
-
-		public bool IsPlaying { get; private set; }
 
 		public void SetMediaController (MediaController controller) { }
 
 		public void SetVideoURI (Android.Net.Uri uri)
 		{
 			string text = this.uri = uri.ToString ();
-			prepared = startWanted = IsPlaying = false;
+			prepared = startWanted = playing = false;
 			var loop = SynchronizationContext.Current;
 			loop.OperationStarted ();
 			Task.Run (() => {
@@ -96,8 +94,8 @@ namespace Android.Widget
 		public void Start ()
 		{
 			startWanted = true;
-			if (prepared && !IsPlaying) {
-				IsPlaying = true;
+			if (prepared && !playing) {
+				playing = true;
 				Console.WriteLine ($"VideoView: playing {uri}");
 			}
 		}

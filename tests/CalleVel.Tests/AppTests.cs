@@ -16,6 +16,7 @@ using Xunit;
 /// </summary>
 public sealed class AppTests : IDisposable
 {
+	const string Host = "http://127.0.0.1:8090/";
 	static readonly TimeSpan Wait = TimeSpan.FromSeconds (30);
 	readonly string home = Directory.CreateTempSubdirectory ().FullName;
 	readonly TextWriter stdout = Console.Out;
@@ -26,7 +27,7 @@ public sealed class AppTests : IDisposable
 	public AppTests ()
 	{
 		Environment.SetEnvironmentVariable ("HOME", home);
-		Environment.SetEnvironmentVariable ("MEDIA_HOST", "http://127.0.0.1:8090/");
+		Environment.SetEnvironmentVariable ("MEDIA_HOST", Host);
 		Console.SetOut (screen);
 		device = new Device (typeof (MainActivity).Assembly);
 		device.Launch ();
@@ -48,7 +49,7 @@ public sealed class AppTests : IDisposable
 		string folder = Directory.CreateDirectory (Path.Combine (home, "served")).FullName;
 		byte [] video = [0, 0, 0, 24, .. "ftypisom"u8, .. Encoding.UTF8.GetBytes (name)];
 		File.WriteAllBytes (Path.Combine (folder, name), video);
-		server = MediaServer.Server.Start (folder, "http://127.0.0.1:8090/");
+		server = MediaServer.Server.Start (folder, Host);
 		return video;
 	}
 
@@ -114,7 +115,7 @@ public sealed class AppTests : IDisposable
 	{
 		if (cutShort) {
 			server = new HttpListener ();
-			server.Prefixes.Add ("http://127.0.0.1:8090/");
+			server.Prefixes.Add (Host);
 			server.Start ();
 			Task.Run (() => {
 				while (server.IsListening) {
