@@ -38,13 +38,13 @@ namespace CalleVel
 				string fullpath = Path.Combine(path, file);
 
 				var url = @"https://ia801507.us.archive.org/5/items/Chp11/Chp%201-1.mp4";
-					var activity2 = new Intent(this, typeof(VideoActivity));
+					var intent = new Intent(this, typeof(VideoActivity));
 					// The extra keys "FilePath" and "Videourlpath" must match the keys
 					// VideoActivity reads.
-					activity2.PutExtra("FilePath", fullpath);
-					activity2.PutExtra("Videourlpath", url);
+					intent.PutExtra("FilePath", fullpath);
+					intent.PutExtra("Videourlpath", url);
 
-					StartActivity(activity2);
+					StartActivity(intent);
 
 					// The intent already holds the string, so clearing the local does not change
 					// what VideoActivity receives.
@@ -53,18 +53,18 @@ namespace CalleVel
 			};
 
 			//----------------Punjab Video1
-			Button htcurvpubjab = FindViewById<Button> (Resource.Id.btn_htcurvpunjab);
-			htcurvpubjab.Click += delegate {
+			Button htcurvpunjab = FindViewById<Button> (Resource.Id.btn_htcurvpunjab);
+			htcurvpunjab.Click += delegate {
 				string path = System.Environment.GetFolderPath (System.Environment.SpecialFolder.MyDocuments); // Documents folder
 				string file = "MyFile2.mp4";
 				// fullpath 
 				string fullpath = Path.Combine(path, file);
 				var urlpunjab = @"https://ia601508.us.archive.org/20/items/VALLEROSindh/VALLERO_Punjab.mp4";
 
-				var activity3 = new Intent(this, typeof(VideoActivity));
-				activity3.PutExtra("FilePath", fullpath);//Punjab Video
-				activity3.PutExtra("Videourlpath", urlpunjab);
-				StartActivity(activity3);
+				var intent = new Intent(this, typeof(VideoActivity));
+				intent.PutExtra("FilePath", fullpath);//Punjab Video
+				intent.PutExtra("Videourlpath", urlpunjab);
+				StartActivity(intent);
 
 
 			};
@@ -77,11 +77,11 @@ namespace CalleVel
 				string fullpath = Path.Combine(path, file);
 				var urlsindh = @"https://archive.org/download/VALLEROSindh/VALLERO_Sindh.mp4";//Sindh Video
 
-				var activity4 = new Intent(this, typeof(VideoActivity));
-				activity4.PutExtra("FilePath", fullpath);
-				activity4.PutExtra("Videourlpath", urlsindh);
+				var intent = new Intent(this, typeof(VideoActivity));
+				intent.PutExtra("FilePath", fullpath);
+				intent.PutExtra("Videourlpath", urlsindh);
 
-				StartActivity(activity4);
+				StartActivity(intent);
 
 			};
 
