@@ -32,10 +32,8 @@ namespace Media_Display
 				mediaController.SetAnchorView(myVideoView);
 
 
-				string path = localpath;
-
 				//Define the URI for the last video to be played locally
-				Android.Net.Uri uri = Android.Net.Uri.Parse(path);
+				Android.Net.Uri uri = Android.Net.Uri.Parse(localpath);
 
 				myVideoView.SetMediaController(mediaController);
 				myVideoView.SetVideoURI(uri);
@@ -63,10 +61,7 @@ namespace Media_Display
 				var mediaController = new MediaController(this);
 				mediaController.SetAnchorView(myVideoView);
 
-				string uri = videoToPlay;
-
-				Android.Net.Uri viduri;
-				viduri = Android.Net.Uri.Parse(videoToPlay);
+				Android.Net.Uri viduri = Android.Net.Uri.Parse(videoToPlay);
 
 				myVideoView.SetMediaController(mediaController);
 				myVideoView.SetVideoURI(viduri);
